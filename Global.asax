@@ -1,0 +1,1 @@
+<%@ Application Inherits="HC.Web.global_asax" %>
