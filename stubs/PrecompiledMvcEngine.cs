@@ -10,11 +10,11 @@ namespace RazorGenerator.Mvc
 {
     public class PrecompiledMvcEngine : IViewEngine
     {
-        private readonly Assembly assembly;
+        private readonly ILookup<string, Type> types;
 
         public PrecompiledMvcEngine(Assembly assembly)
         {
-            this.assembly = assembly;
+            types = assembly.GetTypes().ToLookup(t => t.GetCustomAttribute<PageVirtualPathAttribute>()?.VirtualPath);
         }
 
         public ViewEngineResult FindView(ControllerContext controllerContext, string viewName, string masterName, bool useCache)
@@ -25,7 +25,7 @@ namespace RazorGenerator.Mvc
         public ViewEngineResult FindPartialView(ControllerContext controllerContext, string partialViewName, bool useCache)
         {
             var path = "~/" + controllerContext.RouteData.GetRequiredString("controller") + "/" + partialViewName + ".cshtml";
-            var type = assembly.GetTypes().FirstOrDefault(t => t.GetCustomAttribute<PageVirtualPathAttribute>()?.VirtualPath == path);
+            var type = types[path].FirstOrDefault();
             return type == null
                 ? new ViewEngineResult(new[] { path })
                 : new ViewEngineResult(new PrecompiledView(controllerContext, path, type), this);
